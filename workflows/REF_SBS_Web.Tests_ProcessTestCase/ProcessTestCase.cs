@@ -1,0 +1,10 @@
+namespace REF_SBS_Web.Tests;
+
+using System.Activities;
+
+/// <summary>
+/// The class compiled from the workflow file Tests/ProcessTestCase.xaml.
+/// </summary>
+public class ProcessTestCase : Activity
+{
+}
